@@ -4,6 +4,21 @@ namespace DebenuPDFLibraryDLL1212
 {
 	public partial class PDFLibrary
 	{
+		PDFLibraryDLL dll;
+		int instanceID;
+
+		public PDFLibrary()
+		{
+			try
+			{
+				instanceID = PDFLibraryDLL.DebenuPDFLibraryCreateLibrary();
+				dll = new PDFLibraryDLL();
+			}
+			catch (DllNotFoundException)
+			{
+			}
+		}
+
 		/// <summary>
 		/// Each wrapper forwards to the native engine only when dll is set; otherwise it returns 0
 		/// without calling it, so callers cannot tell a missing engine from a 0 result.
