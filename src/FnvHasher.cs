@@ -11,14 +11,14 @@ internal sealed class FnvHasher
             uint hash = 0;
             if (s != null)
             {
-                hash = ((uint)0x811c9dc5);
+                hash = 0x811c9dc5;
 
                 for (int i = 0; i < s.Length; i++)
                 {
-                    hash = ((uint)s[i] ^ hash) * ((uint)0x1000193);
+                    hash = (s[i] ^ hash) * (uint)0x1000193;
                 }
             }
-            return (hash);
+            return hash;
         }
     }
 }
